@@ -1,8 +1,4 @@
 namespace WfRoutingMsgcreateFile.Nucleus_Document {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DocumentSoap", Namespace="http://www.elvinor.com/")]
     public partial class Document : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
