@@ -98,6 +98,7 @@ namespace Tests
         {
             oServer.Kill();
             oServer.WaitForExit();
+            Directory.Delete(DataFolder, true);
         }
     }
 }
