@@ -61,8 +61,6 @@ namespace Server
             return base.GetKnownRequestHeader(index);
         }
 
-        public override string GetUnknownRequestHeader(string name) { return oContext.Request.Headers[name]; }
-
         public override string[][] GetUnknownRequestHeaders()
         {
             string sAction = oContext.Request.Headers["SOAPAction"];
