@@ -15,13 +15,13 @@ namespace Tests
         {
             oServer = server;
             sVault = Path.Combine(server.DataFolder, "vault");
-            server.Query("DELETE FROM MESSAGE_CONTENT_MASTER; DELETE FROM MAIL_BOX; DELETE FROM FILE_MST; UPDATE SERVER_MST SET SERVER_VAULT_PATH='" + sVault + "'");
+            server.Query("DELETE FROM MESSAGE_CONTENT_MASTER; DELETE FROM MAIL_BOX; DELETE FROM FILE_MST; UPDATE SERVER_MST SET SERVER_VAULT_PATH=@0", sVault);
             Config.Write(server.URL, "1");
         }
 
-        private void AddMessage(int iID, string sContent, string sFileID = "NULL")
+        private void AddMessage(int iID, string sContent, object oFileID = null)
         {
-            oServer.Query(string.Format("INSERT INTO MESSAGE_CONTENT_MASTER (MESSAGE_CONTENT_ID, MESSAGE_CONTENT, MESSAGE_LENGTH, MESSAGE_FILE_ID) VALUES ({0}, '{1}', {2}, {3})", iID, sContent, sContent.Length, sFileID));
+            oServer.Query("INSERT INTO MESSAGE_CONTENT_MASTER (MESSAGE_CONTENT_ID, MESSAGE_CONTENT, MESSAGE_LENGTH, MESSAGE_FILE_ID) VALUES (@0, @1, @2, @3)", iID, sContent, sContent.Length, oFileID);
         }
 
         [Fact]
@@ -31,7 +31,7 @@ namespace Tests
             AddMessage(1, sLong);
             AddMessage(2, sHtml);
             AddMessage(3, "short");
-            AddMessage(4, sLong, "99");
+            AddMessage(4, sLong, 99);
 
             var lDialogs = Dialogs.Run(() => new Form1().StartCreateMessageFilesNew());
 
@@ -55,7 +55,7 @@ namespace Tests
             if (Directory.Exists(sWork))
                 Directory.Delete(sWork, true);
             AddMessage(1, "short");
-            AddMessage(2, sLong, "99");
+            AddMessage(2, sLong, 99);
 
             var lDialogs = Dialogs.Run(() => new Form1().StartCreateMessageFilesNew());
 
@@ -69,7 +69,7 @@ namespace Tests
         {
             string sPlainFile = Path.Combine(oServer.DataFolder, "plain-file");
             File.WriteAllText(sPlainFile, "");
-            oServer.Query("UPDATE SERVER_MST SET SERVER_VAULT_PATH='" + Path.Combine(sPlainFile, "vault") + "'");
+            oServer.Query("UPDATE SERVER_MST SET SERVER_VAULT_PATH=@0", Path.Combine(sPlainFile, "vault"));
             AddMessage(1, sLong);
 
             var lDialogs = Dialogs.Run(() => new Form1().StartCreateMessageFilesNew());
@@ -82,7 +82,7 @@ namespace Tests
         public void MailBoxRunFilesMessagesAsPlainText()
         {
             string sHtml = "<html><body><p>Hi &amp; <b>bye</b></p></body></html>";
-            oServer.Query("INSERT INTO MAIL_BOX (MAIL_ID, MESSAGE) VALUES (1, '" + sHtml + "'), (2, NULL)");
+            oServer.Query("INSERT INTO MAIL_BOX (MAIL_ID, MESSAGE) VALUES (1, @0), (2, NULL)", sHtml);
 
             var lDialogs = Dialogs.Run(() => new Form1().StartCreateMessageFiles1());
 

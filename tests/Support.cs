@@ -84,13 +84,18 @@ namespace Tests
             URL = "http://127.0.0.1:" + iPort + "/WrenchENTService.asmx";
         }
 
-        public string Query(string sSQL)
+        /// <summary>Runs sSQL on the stand-in's database, with oValues as @0, @1, …; gives the first value.</summary>
+        public string Query(string sSQL, params object[] oValues)
         {
             using (SqliteConnection oConnection = new SqliteConnection("Data Source=" + Path.Combine(DataFolder, "server.db")))
             {
                 oConnection.Open();
                 using (SqliteCommand oCommand = new SqliteCommand(sSQL, oConnection))
+                {
+                    for (int i = 0; i < oValues.Length; i++)
+                        oCommand.Parameters.AddWithValue("@" + i, oValues[i]);
                     return Convert.ToString(oCommand.ExecuteScalar());
+                }
             }
         }
 
