@@ -19,13 +19,13 @@ namespace WfRoutingMsgcreateFile
 
             try
             {
-                int iRetValue = -1;
+                int iRetValue = 1;
 
                 if (roTools == null)
                     iRetValue = OpenConfig(ref roTools, ref sErr);
 
-                // OpenConfig runs only when no Tools instance was passed in; when one already
-                // exists iRetValue stays -1, so this throws and the method returns -1.
+                // OpenConfig runs only when no Tools instance was passed in; one that already
+                // exists is used as it is and only gets a new token.
                 if (iRetValue != 1)
                 {
                     throw (new Exception(sErr));
@@ -109,8 +109,8 @@ namespace WfRoutingMsgcreateFile
                 }
 
                 iRetValue = Shared.Manager.ReadData("SERVER", "SERVER_URL", ref sEnServerURL, sConfigFile, ref sSection);
-                // On a read failure, and below on an empty URL, the exit is requested but the
-                // method keeps going and may still return 1.
+                // On a read failure, and below on an empty URL, the exit is requested and the
+                // method returns -1.
                 if (iRetValue != 1)
                 {
                     try
@@ -125,6 +125,7 @@ namespace WfRoutingMsgcreateFile
                         }
                         catch { }
                     }
+                    return -1;
                 }
 
 
@@ -189,6 +190,7 @@ namespace WfRoutingMsgcreateFile
                         }
                         catch { }
                     }
+                    return -1;
                 }
 
                 roTools.ServerURL = sServerURL;

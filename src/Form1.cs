@@ -159,9 +159,9 @@ namespace WfRoutingMsgcreateFile
                 }
                
                     dsMessage = new DataSet();
-                    // As in the batch query below, there is no ORDER BY; later batches reach new
-                    // rows only because filed rows leave the MESSAGE_FILE_ID filter.
-                    sSQL[0] = string.Format("*,SELECT top {0}  MAIL_ID FROM MAIL_BOX WHERE isnull(MESSAGE_FILE_ID,-1)=-1",currentfiletolalloted);
+                    // As in the batch query below, each batch starts after the last MAIL_ID of the
+                    // one before, so a skipped row is not fetched again.
+                    sSQL[0] = string.Format("*,SELECT top {0}  MAIL_ID FROM MAIL_BOX WHERE isnull(MESSAGE_FILE_ID,-1)=-1 AND MAIL_ID > {1} ORDER BY MAIL_ID",currentfiletolalloted, lMailID);
                     iReturn = oTools.GetData(oTools.Native, sSQL, ref dsMessage, ref sErrCode);
                     if (dsMessage == null || (dsMessage != null && dsMessage.Tables.Count == 0))
                     {
@@ -461,10 +461,10 @@ namespace WfRoutingMsgcreateFile
                 }
                
                     dsMessage = new DataSet();
-                    // There is no ORDER BY, so SQL Server decides which unfiled rows come back.
-                    // Each later batch reaches new rows only because filed rows get a
-                    // MESSAGE_FILE_ID and drop out of this filter.
-                    sSQL[0] = string.Format("*,SELECT top {0}  MESSAGE_CONTENT_ID FROM MESSAGE_CONTENT_MASTER WHERE isnull(MESSAGE_FILE_ID,-1)=-1 AND MESSAGE_LENGTH > 100", currentfiletolalloted);
+                    // Rows come in MESSAGE_CONTENT_ID order and each batch starts after the last
+                    // row of the one before, so a row that was skipped or left unfiled is not
+                    // fetched again in this run.
+                    sSQL[0] = string.Format("*,SELECT top {0}  MESSAGE_CONTENT_ID FROM MESSAGE_CONTENT_MASTER WHERE isnull(MESSAGE_FILE_ID,-1)=-1 AND MESSAGE_LENGTH > 100 AND MESSAGE_CONTENT_ID > {1} ORDER BY MESSAGE_CONTENT_ID", currentfiletolalloted, lMsgContentID);
                     iReturn = oTools.GetData(oTools.Native, sSQL, ref dsMessage, ref sErrCode);
                     if (dsMessage == null || (dsMessage != null && dsMessage.Tables.Count == 0))
                     {

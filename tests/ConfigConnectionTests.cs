@@ -22,6 +22,13 @@ namespace Tests
             Assert.Equal(7, oTools.ServerID);
             Assert.Equal(5, oTools.LocalServerID);
             Assert.NotEmpty(oTools.sToken);
+
+            // A second run, as a second press of Start, keeps the instance and makes a new token.
+            Shared.Tools oFirst = oTools;
+            oTools.sToken = "";
+            Assert.Equal(1, new ConfigConnection().StartConnection(ref oTools));
+            Assert.Same(oFirst, oTools);
+            Assert.NotEmpty(oTools.sToken);
         }
 
         [Fact]
