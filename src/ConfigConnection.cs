@@ -238,10 +238,10 @@ namespace WfRoutingMsgcreateFile
             {
                 strMachineName = System.Environment.MachineName;
                 IPHostEntry ipHostEntry = Dns.GetHostByName(strMachineName);
-                IPAddress[] strIpAddressArray = ipHostEntry.AddressList;
+                IPAddress[] ipAddressArray = ipHostEntry.AddressList;
                 // Takes the first address the lookup returns, whatever its kind; any failure,
                 // including an empty list, gives back an empty string.
-                strIpAddress = strIpAddressArray[0].ToString();
+                strIpAddress = ipAddressArray[0].ToString();
 
             }
             catch (Exception) { }

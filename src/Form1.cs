@@ -46,12 +46,12 @@ namespace WfRoutingMsgcreateFile
             string[] sMetadata = null;
             string sUploadFilePath = String.Empty;
             string sMailFilePath = string.Empty;
-            string[] warnings4 = null;
+            string[] sWarnings = null;
             DataSet dsServerDetails = new DataSet();
             string sDestFilePath = string.Empty;
             DataSet dsMessage = null;
-            DataSet dsmail = new DataSet();
-            DataSet dsMessageSearchCount = new DataSet();
+            DataSet dsCount = new DataSet();
+            DataSet dsMessageText = new DataSet();
             int iRecordCount = 0;
             string sLogPath = string.Empty;
             try
@@ -88,12 +88,12 @@ namespace WfRoutingMsgcreateFile
                 }
                 if (dsServerDetails != null && dsServerDetails.Tables.Count > 0 && dsServerDetails.Tables[0].Rows.Count > 0)
                 {
-                    if (oNucleusFileManager.CreateDirectory(ref oTools.sToken, Path.Combine(dsServerDetails.Tables[0].Rows[0]["SERVER_VAULT_PATH"].ToString(), "Mails"), ref warnings4) == -1)
+                    if (oNucleusFileManager.CreateDirectory(ref oTools.sToken, Path.Combine(dsServerDetails.Tables[0].Rows[0]["SERVER_VAULT_PATH"].ToString(), "Mails"), ref sWarnings) == -1)
                     {
                         string sErr = string.Empty;
-                        if (warnings4 != null && warnings4.Count() > 0)
+                        if (sWarnings != null && sWarnings.Count() > 0)
                         {
-                            sErr = String.Join(",", warnings4.ToList());
+                            sErr = String.Join(",", sWarnings.ToList());
                         }
                         MessageBox.Show("CreateDirectory Failed. " + sErr, "Create Message File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return -1;
@@ -104,17 +104,17 @@ namespace WfRoutingMsgcreateFile
 
                 }
                 
-                dsmail = new DataSet();
+                dsCount = new DataSet();
                 sSQL[0] = "*,SELECT  count(1) CNT FROM MAIL_BOX WHERE isnull(MESSAGE_FILE_ID,-1)=-1";
-                iReturn = oTools.GetData(oTools.Native, sSQL, ref dsmail, ref sErrCode);
-                if (dsmail == null || (dsmail != null && dsmail.Tables.Count == 0))
+                iReturn = oTools.GetData(oTools.Native, sSQL, ref dsCount, ref sErrCode);
+                if (dsCount == null || (dsCount != null && dsCount.Tables.Count == 0))
                 {
                     MessageBox.Show("failed to get MailBox details", "Create Message File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return iReturn;
                 }
 
-                if (dsmail.Tables[0].Rows.Count == 0 || (dsmail.Tables[0].Rows.Count > 0 && 
-                    dsmail.Tables[0].Rows[0]["CNT"].ToString()=="0"))
+                if (dsCount.Tables[0].Rows.Count == 0 || (dsCount.Tables[0].Rows.Count > 0 && 
+                    dsCount.Tables[0].Rows[0]["CNT"].ToString()=="0"))
                 {
                     MessageBox.Show("No data available.", "Create Message File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return iReturn;
@@ -125,9 +125,9 @@ namespace WfRoutingMsgcreateFile
                 {
                     int lMailID = 0;
                     iRecordCount = 0;
-                    int.TryParse(dsmail.Tables[0].Rows[0]["CNT"].ToString(), out iRecordCount);
+                    int.TryParse(dsCount.Tables[0].Rows[0]["CNT"].ToString(), out iRecordCount);
                 
-                        sUploadFilePath = oNucleusFileManager.GetTempFilePath(ref oTools.sToken, ref warnings4); 
+                        sUploadFilePath = oNucleusFileManager.GetTempFilePath(ref oTools.sToken, ref sWarnings); 
                         sMailFilePath = System.IO.Path.Combine(sUploadFilePath, "CreateMsgFiles");
 
                         if (!Directory.Exists(sMailFilePath))
@@ -145,23 +145,23 @@ namespace WfRoutingMsgcreateFile
 
                 while (iRecordCount > 0)
                 {
-                int  currentfiletolalloted=0;
+                int  iBatchSize=0;
 
                 if (iRecordCount > 10000)
                 {
-                    currentfiletolalloted = 10000;
+                    iBatchSize = 10000;
                     iRecordCount -= 10000;
                 }
                 else
                 {
-                        currentfiletolalloted = iRecordCount;
+                        iBatchSize = iRecordCount;
                     iRecordCount = 0;
                 }
                
                     dsMessage = new DataSet();
                     // As in the batch query below, each batch starts after the last MAIL_ID of the
                     // one before, so a skipped row is not fetched again.
-                    sSQL[0] = string.Format("*,SELECT top {0}  MAIL_ID FROM MAIL_BOX WHERE isnull(MESSAGE_FILE_ID,-1)=-1 AND MAIL_ID > {1} ORDER BY MAIL_ID",currentfiletolalloted, lMailID);
+                    sSQL[0] = string.Format("*,SELECT top {0}  MAIL_ID FROM MAIL_BOX WHERE isnull(MESSAGE_FILE_ID,-1)=-1 AND MAIL_ID > {1} ORDER BY MAIL_ID",iBatchSize, lMailID);
                     iReturn = oTools.GetData(oTools.Native, sSQL, ref dsMessage, ref sErrCode);
                     if (dsMessage == null || (dsMessage != null && dsMessage.Tables.Count == 0))
                     {
@@ -196,13 +196,13 @@ namespace WfRoutingMsgcreateFile
 
                             int.TryParse(dsMessage.Tables[0].Rows[index]["MAIL_ID"].ToString(), out lMailID);
 
-                            dsMessageSearchCount = new DataSet();
+                            dsMessageText = new DataSet();
                             sSQL[0] = "*,SELECT MESSAGE FROM MAIL_BOX WHERE MAIL_ID=" + lMailID.ToString();
-                            iReturn = oTools.GetData(oTools.Native, sSQL, ref dsMessageSearchCount, ref sErrCode);
+                            iReturn = oTools.GetData(oTools.Native, sSQL, ref dsMessageText, ref sErrCode);
 
                             // A database NULL turns into an empty string through ToString(), so
                             // the length test also skips rows whose MESSAGE is NULL.
-                            if (dsMessageSearchCount != null && dsMessageSearchCount.Tables[0].Rows[0]["MESSAGE"] != null && dsMessageSearchCount.Tables[0].Rows[0]["MESSAGE"].ToString().Length > 0)
+                            if (dsMessageText != null && dsMessageText.Tables[0].Rows[0]["MESSAGE"] != null && dsMessageText.Tables[0].Rows[0]["MESSAGE"].ToString().Length > 0)
                             {
                                 {
                                     name = String.Empty;
@@ -223,7 +223,7 @@ namespace WfRoutingMsgcreateFile
                                         // Create the file, and delete the content if the file already exists.
                                         using (FileStream fs = File.Create(sDestFilePath))
                                         {
-                                            Byte[] info = new UTF8Encoding(true).GetBytes(dsMessageSearchCount.Tables[0].Rows[0]["MESSAGE"].ToString());
+                                            Byte[] info = new UTF8Encoding(true).GetBytes(dsMessageText.Tables[0].Rows[0]["MESSAGE"].ToString());
                                             // Add some text to file    
                                             fs.Write(info, 0, info.Length);
                                         }
@@ -242,13 +242,13 @@ namespace WfRoutingMsgcreateFile
                                             "html",//sTempExtension,
                                             27,//lDocTypeID,
                                             Convert.ToString(sDestFilePath),//sBarCodePath,
-                                            ref warnings4
+                                            ref sWarnings
                                             ) != 1)
                                         {
                                             string sErr = string.Empty;
-                                            if (warnings4 != null && warnings4.Count() > 0)
+                                            if (sWarnings != null && sWarnings.Count() > 0)
                                             {
-                                                sErr = String.Join(",", warnings4.ToList());
+                                                sErr = String.Join(",", sWarnings.ToList());
                                             }
                                             MessageBox.Show("manageFile failed " + sErr, "Create Message File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                             // Ends only this batch's for loop; the while loop
@@ -257,7 +257,7 @@ namespace WfRoutingMsgcreateFile
                                         }
 
                                         string sMsg = string.Empty;
-                                        GetMessageContentFromHtml(ref sMsg, dsMessageSearchCount.Tables[0].Rows[0]["MESSAGE"].ToString());
+                                        GetMessageContentFromHtml(ref sMsg, dsMessageText.Tables[0].Rows[0]["MESSAGE"].ToString());
                                         // When the HTML yields plain text, MESSAGE is replaced by
                                         // that text along with the file id; otherwise only the
                                         // file id is set.
@@ -287,7 +287,7 @@ namespace WfRoutingMsgcreateFile
                         }
                     
                     }
-                    progressBar2.Value += currentfiletolalloted;
+                    progressBar2.Value += iBatchSize;
                 }
                 
                 MessageBox.Show("Completed", "Create Message File", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -327,12 +327,12 @@ namespace WfRoutingMsgcreateFile
             string[] sMetadata = null;
             string sUploadFilePath = String.Empty;
             string sMailFilePath = string.Empty;
-            string[] warnings4 = null;
+            string[] sWarnings = null;
             DataSet dsServerDetails = new DataSet();
             string sDestFilePath = string.Empty;
             DataSet dsMessage = null;
-            DataSet dsmail = new DataSet();
-            DataSet dsMessageSearchCount = new DataSet();
+            DataSet dsCount = new DataSet();
+            DataSet dsMessageText = new DataSet();
             int iRecordCount = 0;
             string sLogPath = string.Empty;
             try
@@ -377,12 +377,12 @@ namespace WfRoutingMsgcreateFile
                 {
                     // Only the first enabled server row is used. If the Mails folder cannot be
                     // created under its vault path, the run stops before any rows are touched.
-                    if (oNucleusFileManager.CreateDirectory(ref oTools.sToken, Path.Combine(dsServerDetails.Tables[0].Rows[0]["SERVER_VAULT_PATH"].ToString(), "Mails"), ref warnings4) == -1)
+                    if (oNucleusFileManager.CreateDirectory(ref oTools.sToken, Path.Combine(dsServerDetails.Tables[0].Rows[0]["SERVER_VAULT_PATH"].ToString(), "Mails"), ref sWarnings) == -1)
                     {
                         string sErr = string.Empty;
-                        if (warnings4 != null && warnings4.Count() > 0)
+                        if (sWarnings != null && sWarnings.Count() > 0)
                         {
-                            sErr = String.Join(",", warnings4.ToList());
+                            sErr = String.Join(",", sWarnings.ToList());
                         }
                         MessageBox.Show("CreateDirectory Failed. " + sErr, "Create Message File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return -1;
@@ -393,13 +393,13 @@ namespace WfRoutingMsgcreateFile
 
                 }
                 
-                dsmail = new DataSet();
+                dsCount = new DataSet();
                 // Only messages longer than 100 characters are moved to files here. Shorter ones
                 // stay inline in MESSAGE_CONTENT_MASTER and can be picked up by the folding step
                 // at the end.
                 sSQL[0] = "*,SELECT  count(1) CNT FROM MESSAGE_CONTENT_MASTER WHERE isnull(MESSAGE_FILE_ID,-1)=-1 AND MESSAGE_LENGTH > 100";
-                iReturn = oTools.GetData(oTools.Native, sSQL, ref dsmail, ref sErrCode);
-                if (dsmail == null || (dsmail != null && dsmail.Tables.Count == 0))
+                iReturn = oTools.GetData(oTools.Native, sSQL, ref dsCount, ref sErrCode);
+                if (dsCount == null || (dsCount != null && dsCount.Tables.Count == 0))
                 {
                     MessageBox.Show("failed to get Message Content details", "Create Message File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return iReturn;
@@ -407,8 +407,8 @@ namespace WfRoutingMsgcreateFile
 
                 // A count of "0", or no count row at all, ends the run before any temporary folder
                 // is made.
-                if (dsmail.Tables[0].Rows.Count == 0 || (dsmail.Tables[0].Rows.Count > 0 && 
-                    dsmail.Tables[0].Rows[0]["CNT"].ToString()=="0"))
+                if (dsCount.Tables[0].Rows.Count == 0 || (dsCount.Tables[0].Rows.Count > 0 && 
+                    dsCount.Tables[0].Rows[0]["CNT"].ToString()=="0"))
                 {
                     MessageBox.Show("No data available.", "Create Message File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return iReturn;
@@ -419,9 +419,9 @@ namespace WfRoutingMsgcreateFile
                 {
                     int lMsgContentID = 0;
                     iRecordCount = 0;
-                    int.TryParse(dsmail.Tables[0].Rows[0]["CNT"].ToString(), out iRecordCount);
+                    int.TryParse(dsCount.Tables[0].Rows[0]["CNT"].ToString(), out iRecordCount);
                 
-                        sUploadFilePath = oNucleusFileManager.GetTempFilePath(ref oTools.sToken, ref warnings4); 
+                        sUploadFilePath = oNucleusFileManager.GetTempFilePath(ref oTools.sToken, ref sWarnings); 
                         // HTML files are written to a CreateMsgFilesNew folder under the file
                         // manager's temp path before filing. A file left over with the same name
                         // is deleted first.
@@ -444,19 +444,19 @@ namespace WfRoutingMsgcreateFile
 
                 while (iRecordCount > 0)
                 {
-                int  currentfiletolalloted=0;
+                int  iBatchSize=0;
 
                 // Work is done in batches of at most 10000. For example, a count of 25000 gives
                 // batches of 10000, 10000 and 5000. The count is taken once, before the loop, so
                 // rows added during the run are not counted.
                 if (iRecordCount > 10000)
                 {
-                    currentfiletolalloted = 10000;
+                    iBatchSize = 10000;
                     iRecordCount -= 10000;
                 }
                 else
                 {
-                        currentfiletolalloted = iRecordCount;
+                        iBatchSize = iRecordCount;
                     iRecordCount = 0;
                 }
                
@@ -464,7 +464,7 @@ namespace WfRoutingMsgcreateFile
                     // Rows come in MESSAGE_CONTENT_ID order and each batch starts after the last
                     // row of the one before, so a row that was skipped or left unfiled is not
                     // fetched again in this run.
-                    sSQL[0] = string.Format("*,SELECT top {0}  MESSAGE_CONTENT_ID FROM MESSAGE_CONTENT_MASTER WHERE isnull(MESSAGE_FILE_ID,-1)=-1 AND MESSAGE_LENGTH > 100 AND MESSAGE_CONTENT_ID > {1} ORDER BY MESSAGE_CONTENT_ID", currentfiletolalloted, lMsgContentID);
+                    sSQL[0] = string.Format("*,SELECT top {0}  MESSAGE_CONTENT_ID FROM MESSAGE_CONTENT_MASTER WHERE isnull(MESSAGE_FILE_ID,-1)=-1 AND MESSAGE_LENGTH > 100 AND MESSAGE_CONTENT_ID > {1} ORDER BY MESSAGE_CONTENT_ID", iBatchSize, lMsgContentID);
                     iReturn = oTools.GetData(oTools.Native, sSQL, ref dsMessage, ref sErrCode);
                     if (dsMessage == null || (dsMessage != null && dsMessage.Tables.Count == 0))
                     {
@@ -499,13 +499,13 @@ namespace WfRoutingMsgcreateFile
 
                             int.TryParse(dsMessage.Tables[0].Rows[index]["MESSAGE_CONTENT_ID"].ToString(), out lMsgContentID);
 
-                            dsMessageSearchCount = new DataSet();
+                            dsMessageText = new DataSet();
                             sSQL[0] = "*,SELECT MESSAGE_CONTENT FROM MESSAGE_CONTENT_MASTER WHERE  MESSAGE_LENGTH > 100 AND MESSAGE_CONTENT_ID=" + lMsgContentID.ToString();
-                            iReturn = oTools.GetData(oTools.Native, sSQL, ref dsMessageSearchCount, ref sErrCode);
+                            iReturn = oTools.GetData(oTools.Native, sSQL, ref dsMessageText, ref sErrCode);
 
                             // As above, a NULL MESSAGE_CONTENT gives an empty string here and the
                             // row is skipped without a file.
-                            if (dsMessageSearchCount != null && dsMessageSearchCount.Tables[0].Rows[0]["MESSAGE_CONTENT"] != null && dsMessageSearchCount.Tables[0].Rows[0]["MESSAGE_CONTENT"].ToString().Length > 0)
+                            if (dsMessageText != null && dsMessageText.Tables[0].Rows[0]["MESSAGE_CONTENT"] != null && dsMessageText.Tables[0].Rows[0]["MESSAGE_CONTENT"].ToString().Length > 0)
                             {
                                 {
                                     name = String.Empty;
@@ -531,7 +531,7 @@ namespace WfRoutingMsgcreateFile
                                         {
                                             // GetBytes does not add a byte-order mark, so the file
                                             // holds only the UTF-8 text.
-                                            Byte[] info = new UTF8Encoding(true).GetBytes(dsMessageSearchCount.Tables[0].Rows[0]["MESSAGE_CONTENT"].ToString());
+                                            Byte[] info = new UTF8Encoding(true).GetBytes(dsMessageText.Tables[0].Rows[0]["MESSAGE_CONTENT"].ToString());
                                             // Add some text to file    
                                             fs.Write(info, 0, info.Length);
                                         }
@@ -554,13 +554,13 @@ namespace WfRoutingMsgcreateFile
                                             "html",//sTempExtension,
                                             27,//lDocTypeID,
                                             Convert.ToString(sDestFilePath),//sBarCodePath,
-                                            ref warnings4
+                                            ref sWarnings
                                             ) != 1)
                                         {
                                             string sErr = string.Empty;
-                                            if (warnings4 != null && warnings4.Count() > 0)
+                                            if (sWarnings != null && sWarnings.Count() > 0)
                                             {
-                                                sErr = String.Join(",", warnings4.ToList());
+                                                sErr = String.Join(",", sWarnings.ToList());
                                             }
                                             MessageBox.Show("manageFile failed " + sErr, "Create Message File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                             // This break leaves only the for loop over the current
@@ -598,7 +598,7 @@ namespace WfRoutingMsgcreateFile
                     }
                     // This adds the planned batch size even when the batch returned fewer rows or
                     // stopped early.
-                    progressBar2.Value += currentfiletolalloted;
+                    progressBar2.Value += iBatchSize;
                 }
 
                 sSQL = new string[1];
@@ -704,7 +704,7 @@ namespace WfRoutingMsgcreateFile
         /// </summary>
         public int ExtractContentBetweenStrings(string sStringContent, ref List<string> sReturnResult, string sStartString, string sEndString)
         {
-            int iReturn = 0;//From End of the First String CalPoint
+            int lEndPos = 0;//From End of the First String CalPoint
             string sString = String.Empty;
             sReturnResult = new List<string>();
             List<string> warnings = null;
@@ -724,20 +724,20 @@ namespace WfRoutingMsgcreateFile
                     if (lStartPos != -1)
                     {
                         lStartPos = (lStartPos + sStartString.Length);
-                        iReturn = sStringContent.IndexOf(sEndString, lStartPos);
+                        lEndPos = sStringContent.IndexOf(sEndString, lStartPos);
                         // When the first match has no end marker, IndexOf gives -1 and the match
                         // runs to the end of the content instead. This happens only once, because
                         // lContentLength is cleared; a later unmatched start ends the search.
-                        if (lContentLength > 0 && iReturn <= 1)
+                        if (lContentLength > 0 && lEndPos <= 1)
                         {
-                            iReturn = lContentLength;
+                            lEndPos = lContentLength;
                             lContentLength = 0;
                         }
-                        if (iReturn <= 1)
+                        if (lEndPos <= 1)
                         {
                             break;
                         }
-                        sString = sStringContent.Substring(lStartPos, (iReturn - lStartPos));
+                        sString = sStringContent.Substring(lStartPos, (lEndPos - lStartPos));
                         sReturnResult.Add(sString);
                         // The search moves on by the start marker's length past the start of the
                         // captured text, not past the end marker.
