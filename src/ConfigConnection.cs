@@ -74,10 +74,9 @@ namespace WfRoutingMsgcreateFile
                 oTools = roTools;
                 roTools.ApplicationName = "CustomerImportTool";
                 workingDirectory = System.Windows.Forms.Application.StartupPath;
-                string parent = workingDirectory;
                 // Drops the last six characters of the startup path, so a path shorter than six
                 // characters throws here and lands in the outer catch.
-                string destination = parent.Remove(parent.Length - 6, 6);
+                string destination = workingDirectory.Remove(workingDirectory.Length - 6, 6);
                 roTools.ApplicationPath = workingDirectory;
                 sXmlConfigFilename = roTools.ApplicationPath + "\\LastOpend.xml";
                 sConfigFile = roTools.ApplicationPath;
@@ -222,7 +221,7 @@ namespace WfRoutingMsgcreateFile
                     oTools.ErrorLog(ex.ToString(), ex.Message, "", "OpenConfig", "cUpdatePercentage");
                 }
                 catch { }
-                rsErr = ex.Message.ToString();
+                rsErr = ex.Message;
                 return -1;
             }
             finally { }

@@ -35,14 +35,8 @@ namespace WfRoutingMsgcreateFile
         {
             int iReturn = -1;
             ConfigConnection oLogin = new ConfigConnection();
-            string sErrMsg = String.Empty;
             string sErrCode = String.Empty;
             DataSet dsRoutingResults = null;
-            DataSet dsRoutingItemProps = new DataSet();
-            DataRow drRow = null;
-            string sTable = string.Empty;
-            string s1 = string.Empty;
-            string sSQLPrint = string.Empty;
             string[] sMetadata = null;
             string sUploadFilePath = String.Empty;
             string sMailFilePath = string.Empty;
@@ -177,7 +171,6 @@ namespace WfRoutingMsgcreateFile
                         }
                         catch { }
                         string name = string.Empty;
-                        DataRow r;
                         
                          int lFileID=-1; 
 
@@ -205,7 +198,6 @@ namespace WfRoutingMsgcreateFile
                             if (dsMessageText != null && dsMessageText.Tables[0].Rows[0]["MESSAGE"] != null && dsMessageText.Tables[0].Rows[0]["MESSAGE"].ToString().Length > 0)
                             {
                                 {
-                                    name = String.Empty;
                                     name = "Mail_" + lMailID.ToString() + ".html";
 
                                     sDestFilePath = "";
@@ -234,14 +226,14 @@ namespace WfRoutingMsgcreateFile
                                         if (oNucleusDocument.ManageFile(
                                             ref oTools.sToken,
                                             ref lFileID,//lFileID,
-                                            Convert.ToString(name),//sFile,
-                                            Convert.ToString(sDestFilePath),//sFileFullPath,
-                                            Convert.ToString(sDestFilePath),//sDerivativePath,
-                                            Convert.ToInt32(60),//lVersion,
+                                            name,//sFile,
+                                            sDestFilePath,//sFileFullPath,
+                                            sDestFilePath,//sDerivativePath,
+                                            60,//lVersion,
                                             0,//lZoneNo,
                                             "html",//sTempExtension,
                                             27,//lDocTypeID,
-                                            Convert.ToString(sDestFilePath),//sBarCodePath,
+                                            sDestFilePath,//sBarCodePath,
                                             ref sWarnings
                                             ) != 1)
                                         {
@@ -316,14 +308,8 @@ namespace WfRoutingMsgcreateFile
         {
             int iReturn = -1;
             ConfigConnection oLogin = new ConfigConnection();
-            string sErrMsg = String.Empty;
             string sErrCode = String.Empty;
             DataSet dsRoutingResults = null;
-            DataSet dsRoutingItemProps = new DataSet();
-            DataRow drRow = null;
-            string sTable = string.Empty;
-            string s1 = string.Empty;
-            string sSQLPrint = string.Empty;
             string[] sMetadata = null;
             string sUploadFilePath = String.Empty;
             string sMailFilePath = string.Empty;
@@ -480,7 +466,6 @@ namespace WfRoutingMsgcreateFile
                         }
                         catch { }
                         string name = string.Empty;
-                        DataRow r;
                         
                          int lFileID=-1; 
 
@@ -508,7 +493,6 @@ namespace WfRoutingMsgcreateFile
                             if (dsMessageText != null && dsMessageText.Tables[0].Rows[0]["MESSAGE_CONTENT"] != null && dsMessageText.Tables[0].Rows[0]["MESSAGE_CONTENT"].ToString().Length > 0)
                             {
                                 {
-                                    name = String.Empty;
                                     // iFolderID is the same for every row and only becomes part of
                                     // the file name, for example Mail_3_42.html.
                                     name = "Mail_"+iFolderID+"_" + lMsgContentID.ToString() + ".html";
@@ -546,14 +530,14 @@ namespace WfRoutingMsgcreateFile
                                         if (oNucleusDocument.ManageFile(
                                             ref oTools.sToken,
                                             ref lFileID,//lFileID,
-                                            Convert.ToString(name),//sFile,
-                                            Convert.ToString(sDestFilePath),//sFileFullPath,
-                                            Convert.ToString(sDestFilePath),//sDerivativePath,
-                                            Convert.ToInt32(60),//lVersion,
+                                            name,//sFile,
+                                            sDestFilePath,//sFileFullPath,
+                                            sDestFilePath,//sDerivativePath,
+                                            60,//lVersion,
                                             0,//lZoneNo,
                                             "html",//sTempExtension,
                                             27,//lDocTypeID,
-                                            Convert.ToString(sDestFilePath),//sBarCodePath,
+                                            sDestFilePath,//sBarCodePath,
                                             ref sWarnings
                                             ) != 1)
                                         {
@@ -710,12 +694,10 @@ namespace WfRoutingMsgcreateFile
             List<string> warnings = null;
 
             int nReturn = -1;
-            int lLength = 0;
             int lContentLength = 0;
             try
             {
-                lLength = sStringContent.Length;
-                lContentLength = lLength;
+                lContentLength = sStringContent.Length;
                 int lStartPos = 0;
                 while (true)
                 {
@@ -786,7 +768,7 @@ namespace WfRoutingMsgcreateFile
                 if (sHtmlContent.Contains("<body"))
                 {
                     ExtractContentBetweenStrings(sHtmlContent, ref sResult, "<body", "</body>");
-                    if (sResult != null && sResult.Count > 0 && sResult[0] != null && sResult[0].ToString().Trim().Length > 0)
+                    if (sResult != null && sResult.Count > 0 && sResult[0] != null && sResult[0].Trim().Length > 0)
                     {
                         // The captured text starts just after "<body", for example " class=x>hi".
                         // Putting "<" back in front rebuilds the rest of the body tag, "<
